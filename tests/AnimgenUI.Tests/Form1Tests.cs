@@ -13,14 +13,14 @@ namespace AnimgenUI.Tests
 {
     public class Form1Tests
     {
-        internal static T Find<T>(Form form, string name) where T : Control
+        static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
 
         static byte[] IconBytes(System.Drawing.Icon icon)
         {
-            var stream = new System.IO.MemoryStream();
+            var stream = new MemoryStream();
             icon.Save(stream);
             return stream.ToArray();
         }
