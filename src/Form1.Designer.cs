@@ -135,7 +135,7 @@ namespace AnimgenUI
             this.compressionValue.Name = "compressionValue";
             this.compressionValue.Size = new System.Drawing.Size(28, 17);
             this.compressionValue.TabIndex = 7;
-            this.compressionValue.Text = "0,7";
+            this.compressionValue.Text = "0.7";
             // 
             // label5
             // 

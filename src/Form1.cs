@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using AnimgenUI.Properties;
 
 namespace AnimgenUI
@@ -35,10 +36,9 @@ namespace AnimgenUI
 
         private void sliderCompression_ValueChanged(object sender, EventArgs e)
         {
-            // Maps 10..100 to 0.1..1.0 (70 gives 0.7). ToString uses the current culture, so the
-            // decimal separator may be a comma, as in "0,7", and --compression receives that text
-            // unchanged.
-            this.compressionValue.Text = (this.sliderCompression.Value / 100.0).ToString();
+            // Maps 10..100 to 0.1..1.0 (70 gives 0.7). The invariant culture keeps the decimal
+            // point, as --compression receives this text unchanged.
+            this.compressionValue.Text = (this.sliderCompression.Value / 100.0).ToString(CultureInfo.InvariantCulture);
         }
 
         private string GetSelectedMusicProvider()

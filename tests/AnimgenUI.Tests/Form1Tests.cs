@@ -86,7 +86,8 @@ namespace AnimgenUI.Tests
             Process.Start("chmod", "+x " + cmd).WaitForExit();
             var path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            // A culture whose decimal separator is a comma: --compression must still get a point.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
             try {
                 var form = new Form1();
                 form.Show();
@@ -142,6 +143,7 @@ namespace AnimgenUI.Tests
             });
 
             Assert.Contains("--name=My Quiz", args);
+            Assert.Contains("--compression=0.7", args);
             Assert.DoesNotContain(args, arg => arg.StartsWith("--roles"));
             Assert.Contains("--rounds=screenshots,characters,openings,endings,coubs", args);
         }
