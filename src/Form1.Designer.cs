@@ -108,7 +108,7 @@ namespace AnimgenUI
             this.titlesSlider.Size = new System.Drawing.Size(330, 56);
             this.titlesSlider.TabIndex = 2;
             this.titlesSlider.Value = 15;
-            this.titlesSlider.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            this.titlesSlider.ValueChanged += new System.EventHandler(this.titlesSlider_ValueChanged);
             // 
             // label3
             // 

@@ -29,7 +29,7 @@ namespace AnimgenUI
             }
         }
 
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void titlesSlider_ValueChanged(object sender, EventArgs e)
         {
             this.titlesValue.Text = this.titlesSlider.Value.ToString();
         }
