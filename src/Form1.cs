@@ -95,21 +95,21 @@ namespace AnimgenUI
                 // Joins the checked items with commas, seeding with the first item and skipping
                 // index 0 of the copy, e.g. "tv", "ova" becomes "--kinds=tv,ova". When nothing is
                 // checked, the flag is left out entirely.
-                args += "--kinds=" + animeKindsArray.Where((val, idx) => idx != 0).Aggregate((object)this.animeKinds.CheckedItems[0], (acc, x) => $"{acc},{x}");
+                args += "--kinds=" + animeKindsArray.Where((val, idx) => idx != 0).Aggregate(this.animeKinds.CheckedItems[0], (acc, x) => $"{acc},{x}");
             }
 
             if (this.characterRoles.CheckedItems.Count > 0) {
                 args += " ";
                 var characterRolesArray = new String[this.characterRoles.CheckedItems.Count];
                 this.characterRoles.CheckedItems.CopyTo(characterRolesArray, 0);
-                args += "--roles=" + characterRolesArray.Where((val, idx) => idx != 0).Aggregate((object)this.characterRoles.CheckedItems[0], (acc, x) => $"{acc},{x}");
+                args += "--roles=" + characterRolesArray.Where((val, idx) => idx != 0).Aggregate(this.characterRoles.CheckedItems[0], (acc, x) => $"{acc},{x}");
             }
 
             if (this.rounds.CheckedItems.Count > 0) {
                 args += " ";
                 var roundsArray = new String[this.rounds.CheckedItems.Count];
                 this.rounds.CheckedItems.CopyTo(roundsArray, 0);
-                args += "--rounds=" + roundsArray.Where((val, idx) => idx != 0).Aggregate((object)this.rounds.CheckedItems[0], (acc, x) => $"{acc},{x}");
+                args += "--rounds=" + roundsArray.Where((val, idx) => idx != 0).Aggregate(this.rounds.CheckedItems[0], (acc, x) => $"{acc},{x}");
             }
 
             // Process.Start does not wait for the generator, so the form closes while the
